@@ -9,7 +9,7 @@ using Blip = RAGE.Elements.Blip;
 using Checkpoint = RAGE.Elements.Checkpoint;
 using Colshape = RAGE.Elements.Colshape;
 using Marker = RAGE.Elements.Marker;
-using Voice = RAGE.Elements.Voice;
+using Voice = RAGE.Voice;
 using TextLabel = RAGE.Elements.TextLabel;
 
 namespace RAGE

@@ -167,6 +167,17 @@ namespace RageInternal
             }
         }
 
+        /// <summary>
+        /// Reads the Argument the host points at; a null pointer gives null.
+        /// </summary>
+        public static unsafe Object ToObjectFast(IntPtr ptr)
+        {
+            if (ptr == IntPtr.Zero)
+                return null;
+
+            return (*(Argument*)ptr).ToObject();
+        }
+
         public static Object[] ToObject(Argument[] args)
         {
             var obj = new Object[args.Length];

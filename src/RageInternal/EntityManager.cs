@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 using RAGE;
 using RAGE.Elements;
-using RAGE.Scripting;
 using Type = RAGE.Elements.Type;
 
 namespace RageInternal

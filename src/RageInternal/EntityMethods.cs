@@ -2,6 +2,9 @@ using System;
 using System.Numerics;
 using System.Runtime.InteropServices;
 using System.Security;
+using System.Text;
+using NeoSmart.Hashing;
+using NeoSmart.Hashing.XXHash;
 
 namespace RageInternal
 {
@@ -373,6 +376,19 @@ namespace RageInternal
             var ret = _CreateTextLabel(posX, posY, posZ, text, drawDistance, color, rotation, shortRange, dimension);
             Multiplayer.EventHandler.BlockEntityCreationEvent = false;
             return ret;
+        }
+
+        /// <summary>
+        /// The value the host holds for the entity under a data key, hashed as event names are.
+        /// </summary>
+        internal static object GetSharedData(byte type, ushort id, string key)
+        {
+            return GetSharedData(type, id, HashCore<XXHash64Core, XXHash64StreamingCore, ulong>.Hash(0ul, Encoding.UTF8.GetBytes(key)));
+        }
+
+        internal static object GetSharedData(byte type, ushort id, ulong key)
+        {
+            return Argument.ToObjectFast(GetEntityVariable.Invoke(type, id, key));
         }
 
         /// <summary>

@@ -309,7 +309,7 @@ namespace RageInternal
 
                 var objT = obj.GetType();
 
-                switch(Type.GetTypeCode(objT))
+                switch(System.Type.GetTypeCode(objT))
                 {
                     case TypeCode.Int32: Invoker.PushEventInt((int)obj); break;
                     // The bits are kept and the sign is reinterpreted: uint 4294967295 arrives as

@@ -1,5 +1,4 @@
 using System.Runtime.InteropServices;
-using RAGE.Math;
 using RageInternal;
 
 #pragma warning disable 1591

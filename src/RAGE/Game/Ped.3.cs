@@ -1,4 +1,3 @@
-using RAGE.Game.Enums;
 using RageInternal;
 
 

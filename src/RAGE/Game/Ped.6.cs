@@ -4,14 +4,14 @@ namespace RAGE.Game
     /// Script-facing wrappers around engine functions; each method marshals its arguments to the
     /// native bridge and reads back any result.
     /// </summary>
-    public class Ped
+    public partial class Ped
     {
         /// <summary>
         /// Every member pushes its arguments in declaration order, then calls InvokeIdx with a
         /// fixed index. The bridge consumes the pushed values positionally, so reordering, adding
         /// or dropping a push call shifts every later argument.
         /// </summary>
-        public class Unknown
+        public partial class Unknown
         {
             public static void _0x52D59AB61DDC05DD(int ped, bool p1)
             {
@@ -412,7 +412,7 @@ namespace RAGE.Game
             {
                 RageInternal.Invoker.PushEventInt.Invoke(ped);
                 RageInternal.Invoker.InvokeIdx.Invoke((ulong)18446744073709550718u);
-                return RageInternal.Invoker.GetInvokeReturnBool.Invoke();
+                return RageInternal.Invoker.GetInvokeReturnBool();
             }
 
             public static void _0xB282749D5E028163(int p0, int p1)

@@ -1,6 +1,5 @@
 using RAGE;
 using RAGE.Ui;
-using RAGE.Scripting;
 using RAGE.Game;
 using RAGE.NUI;
 using RAGE.Elements;

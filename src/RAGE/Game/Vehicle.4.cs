@@ -7,7 +7,7 @@ namespace RAGE.Game
     /// entity handles passed through unchanged. No method checks them, so a stale or zero handle
     /// reaches the engine as is.
     /// </summary>
-    public class Vehicle
+    public partial class Vehicle
     {
         /// <summary>
         /// Takes only a global toggle and no entity handle, so one call applies to the whole

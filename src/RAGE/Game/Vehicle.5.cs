@@ -1,6 +1,6 @@
 namespace RAGE.Game
 {
-    public class Vehicle
+    public partial class Vehicle
     {
         /// <summary>
         /// Every wrapper in this class pushes its arguments in exactly the native's parameter order
@@ -385,7 +385,7 @@ namespace RAGE.Game
             /// Those names are used as they stand, and the same push-then-invoke rule applies to
             /// them.
             /// </summary>
-            public class Unknown
+            public partial class Unknown
             {
                 /// <summary>
                 /// The native's integer result is read right after the invoke. It is only valid

@@ -9,7 +9,7 @@ namespace RAGE.Game
     /// match the engine's argument order exactly, because arguments are passed by position and not
     /// by name.
     /// </summary>
-    public class Vehicle
+    public partial class Vehicle
     {
         /// <summary>
         /// The seven pushes must stay in declaration order (int, float, int, three booleans, int).

@@ -1,8 +1,7 @@
 using RAGE.Elements;
 using RAGE;
 using RageInternal;
-using Native = RageInternal.Natives;
-using static RAGE.Game.Input;
+using static RAGE.Input;
 
 namespace RAGE.Game
 {

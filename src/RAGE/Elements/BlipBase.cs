@@ -1,0 +1,10 @@
+namespace RAGE.Elements
+{
+    public class BlipBase : Entity
+    {
+        internal BlipBase(Type type, ushort id, ushort remoteId) : base(type, id, remoteId)
+        {
+            
+        }
+    }
+}
