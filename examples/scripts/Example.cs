@@ -1,3 +1,4 @@
+using System.Linq;
 using RAGE;
 using RAGE.Elements;
 
@@ -19,8 +20,11 @@ public class Example : Events.Script
         {
             if (command == "ping")
                 Events.CallRemote("pong", 1, "two", new Vector3(1, 2, 3));
+            if (command == "local")
+                Events.CallLocal("greet", 7, "from the script", false);
         };
-        Events.Add("greet", args => Chat.Output($"greet with {args?.Length ?? 0} arguments"));
+        Events.Add("greet", args => Chat.Output("greet: " + string.Join(", ", args.Select(a => $"{a ?? "null"} ({a?.GetType().Name})"))));
+        Events.Tick += nametags => Chat.Output("tick: " + string.Join(", ", nametags?.Select(n => $"{n.Player.Name} at {n.ScreenX}, {n.ScreenY}, {n.Distance}m") ?? new string[0]));
 
         var blip = new Blip(1, new Vector3(10, 20, 30), "home");
         Chat.Output($"blip {blip.Id} at {blip.Position.X}, {blip.Position.Y}, {blip.Position.Z}");

@@ -661,11 +661,47 @@ namespace Multiplayer
             }
         }
 
+        /// <summary>
+        /// The nametags the host drew this frame: count player ids, and for each the screen x, screen
+        /// y and distance, three floats a nametag.
+        /// </summary>
+        [SecurityCritical]
+        [SuppressUnmanagedCodeSecurity]
+        internal static unsafe void TickNametags(IntPtr playerIds, IntPtr values, int count)
+        {
+            var ids = (ushort*)playerIds;
+            var floats = (float*)values;
+            var nametags = new List<TickNametagData>(count);
+
+            for (int i = 0; i < count; i++)
+                nametags.Add(new TickNametagData(EntityManager.Players.GetAt(ids[i]), floats[i * 3], floats[i * 3 + 1], floats[i * 3 + 2]));
+
+            try
+            {
+                RAGE.Events.Tick?.Invoke(nametags);
+            }
+            catch (Exception)
+            {
+            }
+        }
+
         [SecurityCritical]
         [SuppressUnmanagedCodeSecurity]
         internal static void Call(ulong eventHash)
         {
             RageInternal.Events.HandleRemote(eventHash, null);
+        }
+
+        /// <summary>
+        /// The host points at count Arguments of 13 bytes each; they go to the handlers as objects.
+        /// </summary>
+        [SecurityCritical]
+        [SuppressUnmanagedCodeSecurity]
+        internal static unsafe void CallArgs(ulong eventHash, IntPtr args, int count)
+        {
+            var arguments = new Span<RageInternal.Argument>((void*)args, count).ToArray();
+
+            RageInternal.Events.HandleRemote(eventHash, RageInternal.Argument.ToObject(arguments));
         }
 
         [SecurityCritical]

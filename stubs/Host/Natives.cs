@@ -7,6 +7,7 @@ using System.Diagnostics;
 using System.Globalization;
 using System.Linq;
 using System.Runtime.InteropServices;
+using RageInternal;
 using EventHandler = Multiplayer.EventHandler;
 
 namespace Host
@@ -23,7 +24,8 @@ namespace Host
         private static readonly Dictionary<string, IntPtr> Strings = new Dictionary<string, IntPtr>();
         private static readonly HashSet<int> KeysDown = new HashSet<int>();
         private static readonly Dictionary<uint, string> Gxt = new Dictionary<uint, string>();
-        private static readonly List<object> Pushed = new List<object>();
+        /// <summary>Arguments pushed for the next invoke or trigger, and how each is shown.</summary>
+        private static readonly List<(Argument Arg, string Shown)> Pushed = new List<(Argument, string)>();
         private static List<ushort> streamed = new List<ushort>();
         private static object result;
         private static int nextHandle = 100;
@@ -49,7 +51,6 @@ namespace Host
             float f => f.ToString("0.###", CultureInfo.InvariantCulture),
             double d => d.ToString("0.###", CultureInfo.InvariantCulture),
             float[] v => "(" + string.Join(", ", v.Select(x => Show(x))) + ")",
-            byte[] b => "bytes[" + b.Length + "]",
             IntPtr p => "ptr",
             _ => Convert.ToString(value, CultureInfo.InvariantCulture),
         };
@@ -81,6 +82,16 @@ namespace Host
             for (int i = 0; i < values.Length; i++) ((float*)ptr)[i] = values[i];
         }
 
+        private static void Push(object value, string shown) => Pushed.Add((Argument.FromObject(value), shown));
+
+        /// <summary>Prints the call with the pushed arguments, which it consumes.</summary>
+        private static void Drain(string call)
+        {
+            Console.WriteLine($"host: {call} [{string.Join(", ", Pushed.Select(p => p.Shown))}]");
+            Argument.FreeStrings(Pushed.Select(p => p.Arg).ToArray());
+            Pushed.Clear();
+        }
+
         private static ushort Create(byte type, object[] position, uint dimension, object model = null)
         {
             ushort id = 0;
@@ -99,20 +110,29 @@ namespace Host
             switch (name)
             {
                 // Game natives: arguments are pushed, then invoked by index.
-                case "PushEventNull": Pushed.Add(null); return null;
-                case "PushEventVector": Pushed.Add(new[] { (float)a[0], (float)a[1], (float)a[2] }); return null;
-                case "PushEventEntity": Pushed.Add($"entity(type {a[2]}, id {a[1]}, remote {a[0]})"); return null;
+                case "PushEventNull": Push(null, "null"); return null;
+                case "PushEventVector": Push(new RAGE.Vector3((float)a[0], (float)a[1], (float)a[2]), Show(a.Select(Convert.ToSingle).ToArray())); return null;
+                case "PushEventEntity":
+                    Pushed.Add((new Argument { Type = (byte)Argument.ArgumentTypes.Entity, EntityRemoteId = (ushort)a[0], EntityLocalId = (ushort)a[1], EntityType = (byte)a[2] }, $"entity(type {a[2]}, id {a[1]}, remote {a[0]})"));
+                    return null;
+                case "PushEventObject":
+                    Pushed.Add((new Argument { Type = (byte)Argument.ArgumentTypes.Object, StringValue = Marshal.StringToCoTaskMemUTF8((string)a[0]) }, "json " + a[0]));
+                    return null;
                 case "PushEventBinBuffer":
                 case "PushEventMsgpackObj":
                     var bytes = new byte[(int)a[1]];
                     Marshal.Copy((IntPtr)a[0], bytes, 0, bytes.Length);
-                    Pushed.Add(bytes);
+                    Pushed.Add((new Argument { Type = (byte)Argument.ArgumentTypes.BinaryBuffer }, $"bytes[{bytes.Length}] {Convert.ToHexString(bytes)}"));
+                    return null;
+                case "PushEventIntRef":
+                case "PushEventFloatRef":
+                case "PushEventVectorRef":
+                    Pushed.Add((new Argument { Type = (byte)Argument.ArgumentTypes.Null }, "ref"));
                     return null;
                 case "Invoke":
                 case "InvokeIdx":
-                    Console.WriteLine($"host: {name} 0x{(ulong)a[0]:X} [{string.Join(", ", Pushed.Select(Show))}]");
-                    result = Compute((ulong)a[0], Pushed.Where(p => p is float || p is int).Select(Convert.ToSingle).ToArray());
-                    Pushed.Clear();
+                    result = Compute((ulong)a[0], Pushed.Select(p => p.Arg.ToObject()).Where(p => p is float || p is int).Select(Convert.ToSingle).ToArray());
+                    Drain($"{name} 0x{(ulong)a[0]:X}");
                     return null;
                 case "GetInvokeReturnInt": return Convert.ToInt32(result ?? 0);
                 case "GetInvokeReturnFloat": return Convert.ToSingle(result ?? 0f);
@@ -196,22 +216,23 @@ namespace Host
                 case "AreColorsEnabled": return Get("ColorsEnabled");
                 case "IsValidResourceScript": return true;
                 case "TriggerLocal":
-                    Console.WriteLine($"host: TriggerLocal 0x{(ulong)a[0]:X} [{string.Join(", ", Pushed.Select(Show))}]");
+                    // The client hands the pushed arguments straight back as the event's arguments.
+                    var args = Pushed.Select(p => p.Arg).ToArray();
+                    Console.WriteLine($"host: TriggerLocal 0x{(ulong)a[0]:X} [{string.Join(", ", Pushed.Select(p => p.Shown))}]");
                     Pushed.Clear();
-                    EventHandler.Call((ulong)a[0]);
+                    Program.CallArgs((ulong)a[0], args);
                     return null;
                 case "TriggerRemote":
                 case "TriggerRemoteUnreliable":
                 case "TriggerRemotePlayerEvent":
                 case "TriggerBrowser":
-                    Console.WriteLine($"host: {name} {string.Join(" ", a.Select(v => v is ulong h ? $"0x{h:X}" : Show(v)))} [{string.Join(", ", Pushed.Select(Show))}]");
-                    Pushed.Clear();
+                    Drain(name + " " + string.Join(" ", a.Select(v => v is ulong || v is uint ? $"0x{v:X}" : Show(v))));
                     return null;
             }
 
             if (name.StartsWith("PushEvent"))
             {
-                Pushed.Add(a[0]);
+                Push(a[0], Show(a[0]));
                 return null;
             }
 

@@ -82,6 +82,23 @@ namespace Host
                 case "start": Start(); return;
                 case "press": Natives.Press((int)Number(tokens[1]), true); return;
                 case "release": Natives.Press((int)Number(tokens[1]), false); return;
+                case "CallArgs":
+                    var args = Argument.FromObject(tokens.Skip(2).Select(Value).ToArray());
+                    CallArgs((ulong)Convert(typeof(ulong), tokens[1]), args);
+                    Argument.FreeStrings(args);
+                    return;
+                case "TickNametags":
+                    // Each nametag: player id, screen x, screen y, distance.
+                    var tags = tokens.Skip(1).Chunk(4).ToArray();
+                    var ids = tags.Select(t => (ushort)Number(t[0])).ToArray();
+                    var floats = tags.SelectMany(t => t.Skip(1)).Select(t => float.Parse(t, CultureInfo.InvariantCulture)).ToArray();
+                    unsafe
+                    {
+                        fixed (ushort* idsPtr = ids)
+                        fixed (float* floatsPtr = floats)
+                            EventHandler.TickNametags((IntPtr)idsPtr, (IntPtr)floatsPtr, ids.Length);
+                    }
+                    return;
             }
 
             var method = typeof(EventHandler).GetMethod(tokens[0], BindingFlags.Static | BindingFlags.NonPublic)
@@ -107,7 +124,7 @@ namespace Host
                 else if (p.ParameterType == typeof(IntPtr))
                     values[i] = ArgumentPointer(Value(tokens[next++]));
                 else
-                    values[i] = Convert(p, tokens[next++]);
+                    values[i] = Convert(p.ParameterType, tokens[next++]);
             }
 
             Remember(method.Name, values);
@@ -115,6 +132,13 @@ namespace Host
             pinned.ForEach(h => h.Free());
             if (result != null)
                 Console.WriteLine($"host: {method.Name} -> {Natives.Show(result)}");
+        }
+
+        /// <summary>Raises a remote event with its arguments, as the client does.</summary>
+        internal static unsafe void CallArgs(ulong eventHash, Argument[] args)
+        {
+            fixed (Argument* ptr = args)
+                EventHandler.CallArgs(eventHash, (IntPtr)ptr, args.Length);
         }
 
         /// <summary>What the host itself keeps of the events it raises.</summary>
@@ -132,9 +156,8 @@ namespace Host
             }
         }
 
-        private static object Convert(ParameterInfo p, string token)
+        private static object Convert(System.Type type, string token)
         {
-            var type = p.ParameterType;
             if (type == typeof(string))
                 return token;
             if (type == typeof(ulong) && !char.IsDigit(token[0]))
