@@ -152,6 +152,7 @@ namespace Host
                 case "OnPlayerLeaveVehicle": Natives.Set("PlayerVehicleId", ushort.MaxValue, (ushort)0); break;
                 case "OnPlayerStartTalking": Natives.Set("PlayerVoiceActive", true, v[0]); break;
                 case "OnPlayerStopTalking": Natives.Set("PlayerVoiceActive", false, v[0]); break;
+                case "OnClick": Natives.Set("CursorPosition", new[] { (float)(int)v[0], (int)v[1] }); break;
                 case "OnEntityDataChange": Natives.Set("EntityVariable", v[3], v[1], v[2], v[0]); break;
             }
         }
