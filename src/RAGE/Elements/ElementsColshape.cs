@@ -64,7 +64,7 @@ namespace RAGE.Elements
         /// <summary>
         /// A tube is a cylinder defined by radius and height from the given position.
         /// </summary>
-        public TubeColshape(Vector3 position, float radius, float height, uint dimension) : base(EntityMethods.CreateTube(position.X, position.Y, position.Z, radius, height, dimension))
+        public TubeColshape(Vector3 position, float radius, float height, uint dimension) : base(EntityMethods.CreateTube(position.X, position.Y, position.Z, height, radius, dimension))
         {
 
         }
