@@ -36,7 +36,18 @@ namespace Host
 
         internal static object Handle(string name, object[] args)
         {
-            var answer = Answer(name, args);
+            object answer;
+            try
+            {
+                answer = Answer(name, args);
+            }
+            catch (Exception e)
+            {
+                // An exception must not cross back into the runtime's native call.
+                Console.WriteLine($"host: {name} failed: {e.Message}");
+                Program.Failures++;
+                return null;
+            }
             if (name.StartsWith("Invoke") || name.StartsWith("Trigger"))
                 return answer;
             var shown = string.Join(", ", args.Select(Show));

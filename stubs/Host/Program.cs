@@ -22,7 +22,7 @@ namespace Host
         // Callbacks that read their text as UTF-16; the others read UTF-8.
         private static readonly string[] Utf16 = { "OnPlayerText", "OnPlayerCommand" };
         private static string scripts;
-        private static int failures;
+        internal static int Failures;
 
         private static int Main(string[] args)
         {
@@ -48,11 +48,11 @@ namespace Host
                 catch (Exception e)
                 {
                     Console.WriteLine("host: line failed: " + (e.InnerException ?? e).Message);
-                    failures++;
+                    Failures++;
                 }
             }
 
-            return failures == 0 ? 0 : 1;
+            return Failures == 0 ? 0 : 1;
         }
 
         /// <summary>Hands every .cs file of the scripts folder over, in UTF-8, and starts them.</summary>
@@ -69,7 +69,7 @@ namespace Host
             int code = EventHandler.OnServerResourceStart();
             Console.WriteLine($"host: OnServerResourceStart -> {code}");
             if (code != 0)
-                failures++;
+                Failures++;
         }
 
         private static List<string> Tokens(string line) =>
