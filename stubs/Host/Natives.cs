@@ -51,7 +51,7 @@ namespace Host
             if (name.StartsWith("Invoke") || name.StartsWith("Trigger"))
                 return answer;
             var shown = string.Join(", ", args.Select(Show));
-            Console.WriteLine(answer == null ? $"host: {name}({shown})" : $"host: {name}({shown}) -> {Show(answer is IntPtr p ? Marshal.PtrToStringUTF8(p) : answer)}");
+            Console.WriteLine(answer == null ? $"host: {name}({shown})" : $"host: {name}({shown}) -> {Show(answer is IntPtr p ? (name == "GetEntityVariable" ? Argument.ToObjectFast(p) : Marshal.PtrToStringUTF8(p)) : answer)}");
             return answer;
         }
 
