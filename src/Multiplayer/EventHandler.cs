@@ -877,7 +877,7 @@ namespace Multiplayer
                     null,
                     default(ImmutableArray<byte>),
                     null,
-                    Platform.X64,
+                    Platform.AnyCpu,
                     ReportDiagnostic.Default,
                     4,
                     null,
