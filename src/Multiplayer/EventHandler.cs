@@ -212,7 +212,14 @@ namespace Multiplayer
             try
             {
                 EntityManager.AddToPool(entity.Type, entity.Id, entity);
-                RAGE.Events.OnEntityCreated?.Invoke(entity);
+                try
+                {
+                    RAGE.Events.OnEntityCreated?.Invoke(entity);
+                }
+                catch (Exception ex)
+                {
+                    Multiplayer.Log(ex.Message, "clientside_cs.txt");
+                }
                 EntityMethods.AddEntityToScene.Invoke((byte) entity.Type, entity.Id);
             }
             catch (Exception)
@@ -258,7 +265,14 @@ namespace Multiplayer
 
             try
             {
-                RAGE.Events.OnEntityDestroyed?.Invoke(entity);
+                try
+                {
+                    RAGE.Events.OnEntityDestroyed?.Invoke(entity);
+                }
+                catch (Exception ex)
+                {
+                    Multiplayer.Log(ex.Message, "clientside_cs.txt");
+                }
                 EntityManager.Destroy((Type) type, entityId, remoteId);
             }
             catch (Exception)
