@@ -33,15 +33,21 @@ namespace Multiplayer
 
         internal static bool AllowAssemblies = true;
 
+        private static readonly System.Threading.AsyncLocal<bool> inFirstChance = new System.Threading.AsyncLocal<bool>();
+
         /// <summary>
-        /// This is async void, so callers cannot await it or observe failures. An exception thrown
-        /// while writing surfaces as an unhandled exception rather than at the call site.
+        /// This is async void, so callers cannot await it or observe failures. Any IO error is
+        /// swallowed, so a failed write never surfaces as an unhandled exception.
         /// </summary>
         private static async void FileWriteAsync(string filePath, string messaage)
         {
-            using (FileStream stream = new FileStream(filePath, FileMode.Append, FileAccess.Write, FileShare.Read, 4096, true))
-            using (StreamWriter sw = new StreamWriter(stream))
-                await sw.WriteLineAsync(messaage).ConfigureAwait(false);
+            try
+            {
+                using (FileStream stream = new FileStream(filePath, FileMode.Append, FileAccess.Write, FileShare.Read, 4096, true))
+                using (StreamWriter sw = new StreamWriter(stream))
+                    await sw.WriteLineAsync(messaage).ConfigureAwait(false);
+            }
+            catch (Exception) { }
         }
 
         /// <summary>
@@ -193,12 +199,21 @@ namespace Multiplayer
                 // including ones that are later caught.
                 AppDomain.CurrentDomain.FirstChanceException += (sender, eventArgs) =>
                 {
-                    for (Exception exception = eventArgs.Exception; exception != null; exception = exception.InnerException)
+                    if (inFirstChance.Value) return;
+                    inFirstChance.Value = true;
+                    try
                     {
-                        Log(exception.Message);
-                        Log(exception.Source);
-                        if (exception.StackTrace.IndexOf("Reflection.Assembly.IsUntrustedAssembly") == -1)
-                            Log(exception.StackTrace);
+                        for (Exception exception = eventArgs.Exception; exception != null; exception = exception.InnerException)
+                        {
+                            Log(exception.Message);
+                            Log(exception.Source);
+                            if (exception.StackTrace != null && exception.StackTrace.IndexOf("Reflection.Assembly.IsUntrustedAssembly") == -1)
+                                Log(exception.StackTrace);
+                        }
+                    }
+                    finally
+                    {
+                        inFirstChance.Value = false;
                     }
                 };
             }
