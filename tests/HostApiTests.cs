@@ -20,7 +20,7 @@ namespace Tests
             OnEntityCreated((byte)Type.Player, 2, 20);
             OnEntityCreated((byte)Type.Vehicle, 6, 60);
             var player = Entities.Players.GetAt(2);
-            var vehicleId = (ushort)6;
+            var vehicleId = (ushort)60;
             TestHost.Answers["GetPlayerName"] = a => Name;
             TestHost.Answers["GetPlayerVehicleId"] = a => vehicleId;
             TestHost.Answers["GetPlayerVoiceVolume"] = a => 0.5f;

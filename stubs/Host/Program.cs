@@ -148,7 +148,7 @@ namespace Host
             {
                 case "OnEntityCreated": Natives.Register((byte)v[0], (ushort)v[1]); break;
                 case "OnEntityDestroyed": Natives.Unregister((byte)v[0], (ushort)v[1]); break;
-                case "OnPlayerEnterVehicle": Natives.Set("PlayerVehicleId", v[0], (ushort)0); break;
+                case "OnPlayerEnterVehicle": Natives.Set("PlayerVehicleId", EntityManager.Vehicles.GetAt((ushort)v[0])?.RemoteId, (ushort)0); break;
                 case "OnPlayerLeaveVehicle": Natives.Set("PlayerVehicleId", ushort.MaxValue, (ushort)0); break;
                 case "OnPlayerStartTalking": Natives.Set("PlayerVoiceActive", true, v[0]); break;
                 case "OnPlayerStopTalking": Natives.Set("PlayerVoiceActive", false, v[0]); break;

@@ -30,8 +30,8 @@ namespace RAGE.Elements
                 if (vehicleRemoteId == InvalidId)
                     return null;
 
-                // The remote id is looked up with GetAt, which searches by local id.
-                return Entities.Vehicles.GetAt(vehicleRemoteId);
+                // The remote id is looked up with GetAtRemote, which searches by remote id.
+                return Entities.Vehicles.GetAtRemote(vehicleRemoteId);
             }
         }
 
