@@ -316,15 +316,15 @@ namespace RAGE.Game
 			// pinning.
 			unsafe
 			{
-				// The native writes into this zeroed stack local rather than into the caller's
-				// variable. The caller's taskSequence is only assigned after the invoke returns.
-				int p = 0;
+				// The local starts with the caller's handle, so the native clears that sequence.
+				// The caller's taskSequence is only assigned after the invoke returns.
+				int p = taskSequence;
 				// Only the address of the local is pushed. It stays valid because the local lives
 				// until the end of this block, which covers the invoke.
 				RageInternal.Invoker.PushEventIntRef.Invoke(&p);
 				RageInternal.Invoker.InvokeIdx.Invoke(0xFFFFFFFFFFFFF7E5);
 				// The value the native wrote is copied back to the caller. If the native leaves it
-				// untouched, the caller receives 0.
+				// untouched, the caller keeps its original handle.
 				taskSequence = p;
 			}
         }
@@ -467,21 +467,22 @@ namespace RAGE.Game
 			// parameter.
 			unsafe
 			{
-				// This zeroed local receives the native's output. p3 is assigned from it only
-				// after the invoke.
-				int p = 0;
+				// This stack buffer receives the native's output and is sized for a
+				// three-component vector in 8-byte slots. p3 is assigned from it only after the
+				// invoke.
+				int* p = stackalloc int[6];
 				RageInternal.Invoker.PushEventFloat.Invoke(p0);
 				RageInternal.Invoker.PushEventFloat.Invoke(p1);
 				RageInternal.Invoker.PushEventFloat.Invoke(p2);
 				// The pointer goes into the fourth slot, between the position floats and the
 				// radius. This matches where the native expects its output parameter.
-				RageInternal.Invoker.PushEventIntRef.Invoke(&p);
+				RageInternal.Invoker.PushEventIntRef.Invoke(p);
 				RageInternal.Invoker.PushEventFloat.Invoke(p4);
 				RageInternal.Invoker.PushEventBoolean.Invoke(p5);
 				RageInternal.Invoker.InvokeIdx.Invoke(0xFFFFFFFFFFFFF77F);
 				// Only one int is copied back, even though the native's documented output at this
 				// slot is a Vector3 position.
-				p3 = p;
+				p3 = p[0];
 			}
             // The bool result is read after leaving the unsafe block. No other native runs in
             // between, so it still belongs to this call.
