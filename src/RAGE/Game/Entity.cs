@@ -471,19 +471,13 @@ namespace RAGE.Game
             // The entity handle must be pushed first, before any of the four vector pointers.
             Invoker.PushEventInt(entity);
             fixed (float* rightVectorPtr = rvBuffer)
-            {
-                Invoker.PushEventVectorRef(rightVectorPtr);
-            }
             fixed (float* forwardVectorPtr = fvBuffer)
-            {
-                Invoker.PushEventVectorRef(forwardVectorPtr);
-            }
             fixed (float* upVectorPtr = uvBuffer)
-            {
-                Invoker.PushEventVectorRef(upVectorPtr);
-            }
             fixed (float* positionPtr = pBuffer)
             {
+                Invoker.PushEventVectorRef(rightVectorPtr);
+                Invoker.PushEventVectorRef(forwardVectorPtr);
+                Invoker.PushEventVectorRef(upVectorPtr);
                 Invoker.PushEventVectorRef(positionPtr);
                 // Invokes inside the last fixed block, after all four pointers have been pushed.
                 Invoker.InvokeIdx(0xFFFFFFFFFFFFF8C6);
