@@ -303,16 +303,16 @@ namespace RAGE.Game
         public static void NetworkRegisterEntityAsNetworked(int entity) { RageInternal.Invoker.PushEventInt.Invoke(entity); RageInternal.Invoker.InvokeIdx.Invoke(18446744073709546405UL); }
 
         /// <summary>
-        /// Only the address of a zeroed local is pushed, followed by numVars. After the call, vars
-        /// receives whatever the native left in that single int.
+        /// The address of vars is pushed, followed by numVars, so the native works on the caller's
+        /// block of variables directly.
         /// </summary>
-        public static unsafe void NetworkRegisterHostBroadcastVariables(ref int vars, int numVars) { int a = 0; RageInternal.Invoker.PushEventIntRef.Invoke(&a); RageInternal.Invoker.PushEventInt.Invoke(numVars); RageInternal.Invoker.InvokeIdx.Invoke(18446744073709546449UL); vars = a; }
+        public static unsafe void NetworkRegisterHostBroadcastVariables(ref int vars, int numVars) { fixed (int* p = &vars) { RageInternal.Invoker.PushEventIntRef.Invoke(p); RageInternal.Invoker.PushEventInt.Invoke(numVars); RageInternal.Invoker.InvokeIdx.Invoke(18446744073709546449UL); } }
 
         /// <summary>
-        /// This works like the host variant, with a pointer to a zeroed local and then the count.
-        /// Only one int is copied back into vars.
+        /// This works like the host variant, with a pointer to vars and then the count.
+        /// The native works on the caller's block directly.
         /// </summary>
-        public static unsafe void NetworkRegisterPlayerBroadcastVariables(ref int vars, int numVars) { int a = 0; RageInternal.Invoker.PushEventIntRef.Invoke(&a); RageInternal.Invoker.PushEventInt.Invoke(numVars); RageInternal.Invoker.InvokeIdx.Invoke(18446744073709546448UL); vars = a; }
+        public static unsafe void NetworkRegisterPlayerBroadcastVariables(ref int vars, int numVars) { fixed (int* p = &vars) { RageInternal.Invoker.PushEventIntRef.Invoke(p); RageInternal.Invoker.PushEventInt.Invoke(numVars); RageInternal.Invoker.InvokeIdx.Invoke(18446744073709546448UL); } }
 
         public static void NetworkRemoveAllTransitionInvite() { RageInternal.Invoker.InvokeIdx.Invoke(18446744073709546493UL); }
 
