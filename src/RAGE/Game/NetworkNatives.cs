@@ -716,25 +716,24 @@ namespace RAGE.Game
             }
 
             /// <summary>
-            /// clanDesc and networkHandle are output slots of a single int each; the values the
-            /// caller passes in are not forwarded. bufferSize is sent as given, and nothing here
-            /// checks it against the size of the slot.
+            /// clanDesc and networkHandle are output only; the values the caller passes in are
+            /// not forwarded. bufferSize is sent as given, and the clanDesc buffer is sized to it.
             /// </summary>
             public static unsafe void _0xF45352426FF3A4F0(ref int clanDesc, int bufferSize, ref int networkHandle)
             {
-                // Two separate zeroed locals, so each pointer refers to its own int for the
-                // duration of the call.
-                int _clanDesc = 0;
+                // A zeroed stack buffer of bufferSize ints for clanDesc and a separate zeroed
+                // local for networkHandle, so each pointer refers to its own memory.
+                int* _clanDesc = stackalloc int[bufferSize > 0 ? bufferSize : 1];
                 int _networkHandle = 0;
 
                 // The order is slot, size, slot. bufferSize must sit between the two pointers to
                 // match the engine's argument positions.
-                Invoker.PushEventIntRef.Invoke(&_clanDesc);
+                Invoker.PushEventIntRef.Invoke(_clanDesc);
                 Invoker.PushEventInt.Invoke(bufferSize);
                 Invoker.PushEventIntRef.Invoke(&_networkHandle);
                 Invoker.InvokeIdx.Invoke(0xFFFFFFFFFFFFEB24); // 0xF45352426FF3A4F0
                 // Both outputs are written back after the call; there is no return value to read.
-                clanDesc = _clanDesc;
+                clanDesc = _clanDesc[0];
                 networkHandle = _networkHandle;
             }
 
@@ -769,14 +768,14 @@ namespace RAGE.Game
             /// </summary>
             public static unsafe bool _0x7543BB439F63792B(ref int clanDesc, int bufferSize)
             {
-                // Staging slot whose address stays fixed during the call.
-                int _clanDesc = 0;
+                // Zeroed stack buffer of bufferSize ints whose address stays fixed during the call.
+                int* _clanDesc = stackalloc int[bufferSize > 0 ? bufferSize : 1];
 
-                Invoker.PushEventIntRef.Invoke(&_clanDesc);
+                Invoker.PushEventIntRef.Invoke(_clanDesc);
                 Invoker.PushEventInt.Invoke(bufferSize);
                 Invoker.InvokeIdx.Invoke(0xFFFFFFFFFFFFEB25); // 0x7543BB439F63792B
                 // The copy-back must follow InvokeIdx, and the bool result is read afterwards.
-                clanDesc = _clanDesc;
+                clanDesc = _clanDesc[0];
                 return Invoker.GetInvokeReturnBool();
             }
 
