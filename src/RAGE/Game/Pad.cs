@@ -50,7 +50,7 @@ namespace RAGE.Game
 		{
 			RageInternal.Invoker.PushEventInt.Invoke(inputGroup);
 			RageInternal.Invoker.PushEventInt.Invoke(control);
-			RageInternal.Invoker.PushEventInt.Invoke(1);
+			RageInternal.Invoker.PushEventBoolean.Invoke(enable);
 			RageInternal.Invoker.InvokeIdx.Invoke(0xFFFFFFFFFFFFFB91);
 
 		}
