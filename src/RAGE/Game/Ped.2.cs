@@ -95,15 +95,15 @@ namespace RAGE.Game
 			RageInternal.Invoker.PushEventInt.Invoke(ped);  RageInternal.Invoker.InvokeIdx(18446744073709551144ul);return RageInternal.Invoker.GetInvokeReturnInt(); }
 		public static unsafe int GetPedNearbyPeds(int ped, ref int sizeAndPeds, int ignore) 
 		{
-			// A single int local is passed as the buffer for sizeAndPeds. It starts at 0, and
-			// after the call its value is copied back into sizeAndPeds. Arguments are pushed in
+			// The caller's sizeAndPeds is pinned and its address is passed as the buffer, so the
+			// native reads the size from it and writes the results in place. Arguments are pushed in
 			// the order ped, buffer, ignore.
-			int sizeAndPeds_ = 0;RageInternal.Invoker.PushEventInt.Invoke(ped);  RageInternal.Invoker.PushEventIntRef.Invoke(&sizeAndPeds_);  RageInternal.Invoker.PushEventInt.Invoke(ignore);  RageInternal.Invoker.InvokeIdx(18446744073709550656ul);sizeAndPeds = sizeAndPeds_;return RageInternal.Invoker.GetInvokeReturnInt(); }
+			fixed (int* sizeAndPeds_ = &sizeAndPeds) { RageInternal.Invoker.PushEventInt.Invoke(ped);  RageInternal.Invoker.PushEventIntRef.Invoke(sizeAndPeds_);  RageInternal.Invoker.PushEventInt.Invoke(ignore);  RageInternal.Invoker.InvokeIdx(18446744073709550656ul); } return RageInternal.Invoker.GetInvokeReturnInt(); }
 		public static unsafe int GetPedNearbyVehicles(int ped, ref int sizeAndVehs) 
 		{
-			// This works like GetPedNearbyPeds without the ignore argument. The one int local
-			// starts at 0 and is copied back into sizeAndVehs after the call.
-			int sizeAndVehs_ = 0;RageInternal.Invoker.PushEventInt.Invoke(ped);  RageInternal.Invoker.PushEventIntRef.Invoke(&sizeAndVehs_);  RageInternal.Invoker.InvokeIdx(18446744073709550657ul);sizeAndVehs = sizeAndVehs_;return RageInternal.Invoker.GetInvokeReturnInt(); }
+			// This works like GetPedNearbyPeds without the ignore argument. The caller's
+			// sizeAndVehs is pinned and its address is passed as the buffer.
+			fixed (int* sizeAndVehs_ = &sizeAndVehs) { RageInternal.Invoker.PushEventInt.Invoke(ped);  RageInternal.Invoker.PushEventIntRef.Invoke(sizeAndVehs_);  RageInternal.Invoker.InvokeIdx(18446744073709550657ul); } return RageInternal.Invoker.GetInvokeReturnInt(); }
 		public static int GetPedPaletteVariation(int ped, int componentId) 
 		{
 			RageInternal.Invoker.PushEventInt.Invoke(ped);  RageInternal.Invoker.PushEventInt.Invoke(componentId);  RageInternal.Invoker.InvokeIdx(18446744073709550941ul);return RageInternal.Invoker.GetInvokeReturnInt(); }
