@@ -2019,14 +2019,17 @@ namespace RAGE.Game
         public static unsafe void SetPlayerWantedCentrePosition(Vector3 position, bool p2, bool p3)
         {
             float[] array = new float[6];
+            array[0] = position.X;
+            array[2] = position.Y;
+            array[4] = position.Z;
             Invoker.PushEventInt(PlayerId());
             fixed (float* ptr = array)
             {
                 Invoker.PushEventVectorRef(ptr);
+                Invoker.PushEventBoolean(p2);
+                Invoker.PushEventBoolean(p3);
+                Invoker.InvokeIdx(0xFFFFFFFFFFFFF9FA);
             }
-            Invoker.PushEventBoolean(p2);
-            Invoker.PushEventBoolean(p3);
-            Invoker.InvokeIdx(0xFFFFFFFFFFFFF9FA);
             position.SetFromBuffer(array);
         }
 
