@@ -202,20 +202,19 @@ namespace RAGE.Game
         }
 
         /// <summary>
-        /// A pointer to a zeroed local int goes to the engine in place of args, with argCount and
-        /// bit pushed after it. After the call, args receives the local's value.
+        /// The pinned address of args goes to the engine, so it reads argCount ints starting at
+        /// args, with argCount and bit pushed after it. Any engine write lands in args itself.
         /// </summary>
         public static unsafe void TriggerScriptEvent(bool p0, ref int args, int argCount, int bit)
         {
-            int _args = 0;
-            RageInternal.Invoker.PushEventBoolean.Invoke(p0);
-            RageInternal.Invoker.PushEventIntRef.Invoke(&_args);
-            RageInternal.Invoker.PushEventInt.Invoke(argCount);
-            RageInternal.Invoker.PushEventInt.Invoke(bit);
-            RageInternal.Invoker.InvokeIdx.Invoke(18446744073709551511u);
-            // args is copied back after the invoke, so any engine write to the local comes
-            // through.
-            args = _args;
+            fixed (int* _args = &args)
+            {
+                RageInternal.Invoker.PushEventBoolean.Invoke(p0);
+                RageInternal.Invoker.PushEventIntRef.Invoke(_args);
+                RageInternal.Invoker.PushEventInt.Invoke(argCount);
+                RageInternal.Invoker.PushEventInt.Invoke(bit);
+                RageInternal.Invoker.InvokeIdx.Invoke(18446744073709551511u);
+            }
         }
 
         /// <summary>
@@ -286,13 +285,14 @@ namespace RAGE.Game
             /// </summary>
             public static unsafe void _0xA40CC53DF8E50837(bool p0, ref int args, int argCount, int bit)
             {
-                int _args = 0;
-                RageInternal.Invoker.PushEventBoolean.Invoke(p0);
-                RageInternal.Invoker.PushEventIntRef.Invoke(&_args);
-                RageInternal.Invoker.PushEventInt.Invoke(argCount);
-                RageInternal.Invoker.PushEventInt.Invoke(bit);
-                RageInternal.Invoker.Invoke.Invoke(11821039991900145719u);
-                args = _args;
+                fixed (int* _args = &args)
+                {
+                    RageInternal.Invoker.PushEventBoolean.Invoke(p0);
+                    RageInternal.Invoker.PushEventIntRef.Invoke(_args);
+                    RageInternal.Invoker.PushEventInt.Invoke(argCount);
+                    RageInternal.Invoker.PushEventInt.Invoke(bit);
+                    RageInternal.Invoker.Invoke.Invoke(11821039991900145719u);
+                }
             }
         }
     }
