@@ -29,7 +29,7 @@ namespace RAGE.Game // socialclub
 		/// </summary>
 		public static unsafe void ScEmailMessagePushGamerToRecipList(ref int player)
 		{
-			var player_ref = 0;
+			var player_ref = player;
 			PushEventIntRef(&player_ref);
 			InvokeIdx(18446744073709548855ul);
 			// The copy-back happens after InvokeIdx, so the caller sees whatever value the native
