@@ -769,7 +769,7 @@ namespace RAGE.Game
 
         public static unsafe void SetMissionTrainAsNoLongerNeeded(ref int train, bool p1)
         {
-            var argTrain = 0;
+            var argTrain = train;
             // The train handle is passed by address, so the native may change it. Here it is
             // pushed first, ahead of p1, to match the native's argument order.
             Invoker.PushEventIntRef.Invoke(&argTrain);
