@@ -245,18 +245,17 @@ namespace RAGE.Game
 		/// </summary>
 		public static unsafe int StartNewScriptWithArgs(string scriptName, ref int args, int argCount, int stackSize)
 		{
-			// tmp0 is a local whose address is pushed, so the engine writes into this stack slot
-			// rather than into the caller's ref; it must stay alive until InvokeIdx returns, which
-			// it does as a local of this method.
-			int tmp0 = new int();
-			Invoker.PushEventString.Invoke(scriptName);
-			Invoker.PushEventIntRef.Invoke(&tmp0);
-			Invoker.PushEventInt.Invoke(argCount);
-			Invoker.PushEventInt.Invoke(stackSize);
-			Invoker.InvokeIdx.Invoke(0xFFFFFFFFFFFFFFFF - 0x2);
-			// args receives only the single int the engine left in tmp0 after the call; the
-			// caller's value of args is never pushed in, since tmp0 starts at zero.
-			args = tmp0;
+			// tmp0 is the pinned address of the caller's args, so the engine reads and writes the
+			// caller's memory and args holds whatever the engine left there; it must stay pinned
+			// until InvokeIdx returns, which the fixed block ensures.
+			fixed (int* tmp0 = &args)
+			{
+				Invoker.PushEventString.Invoke(scriptName);
+				Invoker.PushEventIntRef.Invoke(tmp0);
+				Invoker.PushEventInt.Invoke(argCount);
+				Invoker.PushEventInt.Invoke(stackSize);
+				Invoker.InvokeIdx.Invoke(0xFFFFFFFFFFFFFFFF - 0x2);
+			}
 			return Invoker.GetInvokeReturnInt.Invoke();
 		}
 
@@ -277,15 +276,16 @@ namespace RAGE.Game
 		/// </summary>
 		public static unsafe int StartNewScriptWithNameHashAndArgs(uint scriptHash, ref int args, int argCount, int stackSize)
 		{
-			int tmp0 = new int();
-			Invoker.PushEventUInt(scriptHash);
-			// Only the address of a single int is pushed while argCount is passed separately, so
-			// the engine sees one writable int here whatever argCount says.
-			Invoker.PushEventIntRef.Invoke(&tmp0);
-			Invoker.PushEventInt.Invoke(argCount);
-			Invoker.PushEventInt.Invoke(stackSize);
-			Invoker.InvokeIdx.Invoke(0xFFFFFFFFFFFFFFFF - 0x4);
-			args = tmp0;
+			fixed (int* tmp0 = &args)
+			{
+				Invoker.PushEventUInt(scriptHash);
+				// The pinned address of the caller's args is pushed while argCount is passed
+				// separately, so the engine reads argCount ints starting at args.
+				Invoker.PushEventIntRef.Invoke(tmp0);
+				Invoker.PushEventInt.Invoke(argCount);
+				Invoker.PushEventInt.Invoke(stackSize);
+				Invoker.InvokeIdx.Invoke(0xFFFFFFFFFFFFFFFF - 0x4);
+			}
 			return Invoker.GetInvokeReturnInt.Invoke();
 		}
 
