@@ -42,18 +42,19 @@ namespace RAGE
             /// </summary>
             public static unsafe int CreateItemset(Vector3 distri)
             {
-                // The buffer is created zeroed and is not filled from distri before it is pushed,
-                // so the native side receives the buffer's contents and not the caller's values.
+                // The buffer is filled from distri before it is pushed, so the native side
+                // receives the caller's values.
                 float[] distriBuffer = new float[3 * 2];
+                distriBuffer[0] = distri.X;
+                distriBuffer[2] = distri.Y;
+                distriBuffer[4] = distri.Z;
 
-                // The pointer is pushed inside the fixed block, but the invoke runs after the
-                // array has been unpinned.
+                // The pointer is pushed and the invoke runs while the array is still pinned.
                 fixed(float* distriBufferPtr = distriBuffer)
                 {
                     RageInternal.Invoker.PushEventVectorRef(distriBufferPtr);
+                    RageInternal.Invoker.InvokeIdx(0xFFFFFFFFFFFFF39B);
                 }
-
-                RageInternal.Invoker.InvokeIdx(0xFFFFFFFFFFFFF39B);
 
                 // Copies whatever the native wrote back into distri. Vector3 may be a value type,
                 // in which case the update would not reach the caller.
