@@ -193,7 +193,7 @@ namespace RageInternal
         public static void FreeStrings(Argument[] args)
         {
             for (int i = 0; i < args.Length; ++i)
-                if (args[i].Type == (Byte)ArgumentTypes.String)
+                if (args[i].Type == (Byte)ArgumentTypes.String || args[i].Type == (Byte)ArgumentTypes.Object)
                     Marshal.ZeroFreeCoTaskMemUTF8(args[i].StringValue);
         }
     }
