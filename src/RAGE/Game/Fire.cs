@@ -68,18 +68,18 @@ namespace RAGE.Game
 			var data =  new float[6];
 			unsafe
 			{
-				// The pointer is taken from a fixed block that closes before the invoke, so the
-				// array is no longer pinned when the native writes to it.
+				// The pointer is taken from a fixed block that closes after the invoke, so the
+				// array is still pinned when the native writes to it.
 				fixed (float *dataPtr = data) {
 					Invoker.PushEventVectorRef(dataPtr);
+					// The position pointer is pushed ahead of the search coordinates, so
+					// it is the native's first argument.
+					Invoker.PushEventFloat(x);
+					Invoker.PushEventFloat(y);
+					Invoker.PushEventFloat(z);
+					Invoker.InvokeIdx(18446744073709550592);
 				}
 			}
-						    // The position pointer is pushed ahead of the search coordinates, so
-						    // it is the native's first argument.
-						    Invoker.PushEventFloat(x);
-	                    		    Invoker.PushEventFloat(y);
-	                    		    Invoker.PushEventFloat(z);
-		Invoker.InvokeIdx(18446744073709550592);
 		// The buffer is copied out after the invoke and before the return value is read.
 		outPosition.SetFromBuffer(data);
 		return Invoker.GetInvokeReturnBool();

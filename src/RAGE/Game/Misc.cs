@@ -525,13 +525,12 @@ namespace RAGE.Game
             RageInternal.Invoker.PushEventFloat(y2);
             RageInternal.Invoker.PushEventFloat(z2);
             RageInternal.Invoker.PushEventFloat(distance);
-            // The buffer is pinned only while its address is pushed. The pointer stays in the
-            // invoker after the fixed block closes.
+            // The buffer stays pinned while its address is pushed and the native writes to it.
             fixed (float* spawnPointPtr = spawnPointVectorBuffer)
             {
                 RageInternal.Invoker.PushEventVectorRef(spawnPointPtr);
+                RageInternal.Invoker.InvokeIdx(18446744073709549067ul);
             }
-            RageInternal.Invoker.InvokeIdx(18446744073709549067ul);
             // spawnPoint is a parameter passed by value. SetFromBuffer updates the object the
             // caller passed in, so the result depends on Vector3 being a reference type.
             spawnPoint.SetFromBuffer(spawnPointVectorBuffer);
@@ -669,8 +668,8 @@ namespace RAGE.Game
             fixed (float* p4Ptr = p4VectorBuffer)
             {
                 RageInternal.Invoker.PushEventVectorRef(p4Ptr);
+                RageInternal.Invoker.InvokeIdx(18446744073709549232ul);
             }
-            RageInternal.Invoker.InvokeIdx(18446744073709549232ul);
             p3 = _p3;
             p4.SetFromBuffer(p4VectorBuffer);
             return RageInternal.Invoker.GetInvokeReturnBool();
@@ -745,14 +744,12 @@ namespace RAGE.Game
 
             RageInternal.Invoker.PushEventUInt(modelHash);
             fixed (float* minimumPtr = minimumVectorBuffer)
-            {
-                RageInternal.Invoker.PushEventVectorRef(minimumPtr);
-            }
             fixed (float* maximumPtr = maximumVectorBuffer)
             {
+                RageInternal.Invoker.PushEventVectorRef(minimumPtr);
                 RageInternal.Invoker.PushEventVectorRef(maximumPtr);
+                RageInternal.Invoker.InvokeIdx(18446744073709549157ul);
             }
-            RageInternal.Invoker.InvokeIdx(18446744073709549157ul);
             // Both vectors are filled from their buffers only after the invoke. The method returns
             // nothing; the results reach the caller only through the Vector3 objects it passed in.
             minimum.SetFromBuffer(minimumVectorBuffer);

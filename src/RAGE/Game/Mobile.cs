@@ -64,13 +64,13 @@ namespace RAGE.Game
 			// Six floats rather than three; the buffer is larger than a Vector3, and SetFromBuffer
 			// reads it back after the call.
 			float[] array = new float[6];
-			// The pointer is pushed inside the fixed block but written by the native call after
-			// the block ends, when the array is no longer pinned.
+			// The pointer is pushed and written by the native call inside the fixed block, while
+			// the array is pinned.
 			fixed (float* ptr = array)
 			{
 				Invoker.PushEventVectorRef.Invoke(ptr);
+				Invoker.InvokeIdx.Invoke(0xFFFFFFFFFFFFF3E7);
 			}
-			Invoker.InvokeIdx.Invoke(0xFFFFFFFFFFFFF3E7);
 			// Fills the caller's Vector3 in place; the method returns nothing, so a null argument
 			// fails here, after the native call has already run.
 			position.SetFromBuffer(array);
@@ -93,9 +93,9 @@ namespace RAGE.Game
 			fixed (float* ptr = array)
 			{
 				Invoker.PushEventVectorRef.Invoke(ptr);
+				Invoker.PushEventInt.Invoke(p1);
+				Invoker.InvokeIdx.Invoke(0xFFFFFFFFFFFFF3E9);
 			}
-			Invoker.PushEventInt.Invoke(p1);
-			Invoker.InvokeIdx.Invoke(0xFFFFFFFFFFFFF3E9);
 			rotation.SetFromBuffer(array);
 		}
 

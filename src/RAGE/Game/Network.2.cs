@@ -660,16 +660,15 @@ namespace RAGE.Game
             var coordinatesBuffer = new float[6];
             float _heading = 0;
             Invoker.PushEventInt(randomInt);
-            // The array is pinned only inside this block, so the pointer pushed here is used by
-            // InvokeIdx after the pin has ended; keep the push and invoke order unchanged when
-            // editing.
+            // The array is pinned inside this block, so the pointer pushed here stays valid
+            // while InvokeIdx uses it; keep the push and invoke order unchanged when editing.
             fixed (float* _coordinates = coordinatesBuffer)
             {
                 Invoker.PushEventVectorRef(_coordinates);
-            }
 
-            Invoker.PushEventFloatRef(&_heading);
-            Invoker.InvokeIdx(0xFFFFFFFFFFFFEAA1UL);
+                Invoker.PushEventFloatRef(&_heading);
+                Invoker.InvokeIdx(0xFFFFFFFFFFFFEAA1UL);
+            }
             // coordinates is a parameter taken by value, so SetFromBuffer writes into the local
             // copy; whether the caller sees the result depends on Vector3 being a reference type.
             coordinates.SetFromBuffer(coordinatesBuffer);

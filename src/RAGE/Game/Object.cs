@@ -1011,16 +1011,16 @@ namespace RAGE.Game
 				Invoker.PushEventFloat(z);
 				unsafe
 				{
-					// The buffer is pinned only while its address is pushed.
+					// The buffer is pinned while its address is pushed and the native uses it.
 					fixed (float* ptr = p6ref)
 					{
 						Invoker.PushEventVectorRef(ptr);
+				
+						// p7 is pushed after the vector pointer so it keeps its position in the signature.
+						Invoker.PushEventInt(p7);
+						Invoker.InvokeIdx(18446744073709551495ul);
 					}
 				}
-				
-				// p7 is pushed after the vector pointer so it keeps its position in the signature.
-				Invoker.PushEventInt(p7);
-				Invoker.InvokeIdx(18446744073709551495ul);
 
                 // The buffer contents are copied into p6 after the invoke. Whether the caller sees
                 // this depends on how Vector3 and SetFromBuffer are defined.

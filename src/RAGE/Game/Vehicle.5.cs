@@ -681,24 +681,22 @@ namespace RAGE.Game
                     // each other.
                     var _outVec1 = new float[6];
                     fixed (float* pVectorP0 = _outVec)
+                    fixed (float* pVectorP2 = _outVec1)
                     {
                         // The pointer is pushed in the first argument position, so it must come
                         // before p1. The native's argument order is fixed by push order, not by
                         // parameter names.
                         RageInternal.Invoker.PushEventVectorRef(pVectorP0);
-                    }     
-                    RageInternal.Invoker.PushEventInt(p1);
-                    fixed (float* pVectorP0 = _outVec1)
-                    {
-                        RageInternal.Invoker.PushEventVectorRef(pVectorP0);
-                    }     
-                    RageInternal.Invoker.PushEventInt(p3);
-                    RageInternal.Invoker.PushEventInt(p4);
-                    RageInternal.Invoker.PushEventInt(p5);
-                    RageInternal.Invoker.PushEventInt(p6);
-                    RageInternal.Invoker.PushEventInt(p7);
-                    RageInternal.Invoker.PushEventInt(p8);
-                    RageInternal.Invoker.InvokeIdx(0xFFFFFFFFFFFFEF56);
+                        RageInternal.Invoker.PushEventInt(p1);
+                        RageInternal.Invoker.PushEventVectorRef(pVectorP2);
+                        RageInternal.Invoker.PushEventInt(p3);
+                        RageInternal.Invoker.PushEventInt(p4);
+                        RageInternal.Invoker.PushEventInt(p5);
+                        RageInternal.Invoker.PushEventInt(p6);
+                        RageInternal.Invoker.PushEventInt(p7);
+                        RageInternal.Invoker.PushEventInt(p8);
+                        RageInternal.Invoker.InvokeIdx(0xFFFFFFFFFFFFEF56);
+                    }
                     // The vectors are filled only after InvokeIdx has run. Before that, the
                     // buffers hold only the zeros they were created with.
                     outVec.SetFromBuffer(_outVec);

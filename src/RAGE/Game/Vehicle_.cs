@@ -144,14 +144,17 @@ namespace RAGE.Game
                 // The vehicle is pushed before the two buffer pointers, matching the native's
                 // argument order. The first pointer feeds out1 and the second feeds out2.
                 RageInternal.Invoker.PushEventInt(vehicle);
-                // The fixed statement pins arr0 only while PushEventVectorRef runs. The array is
-                // kept alive by the local until SetFromBuffer reads it after the call.
-                fixed (float* ptr0 = arr0) RageInternal.Invoker.PushEventVectorRef(ptr0);
-                fixed (float* ptr1 = arr1) RageInternal.Invoker.PushEventVectorRef(ptr1);
+                // The fixed statements pin both arrays until the native has written to them.
+                fixed (float* ptr0 = arr0)
+                fixed (float* ptr1 = arr1)
+                {
+                    RageInternal.Invoker.PushEventVectorRef(ptr0);
+                    RageInternal.Invoker.PushEventVectorRef(ptr1);
 
-                // The buffers are read only after the invoke. Calling SetFromBuffer earlier would
-                // copy the zeros the arrays were created with.
-                RageInternal.Invoker.InvokeIdx(18446744073709547126);
+                    // The buffers are read only after the invoke. Calling SetFromBuffer earlier would
+                    // copy the zeros the arrays were created with.
+                    RageInternal.Invoker.InvokeIdx(18446744073709547126);
+                }
                 // out1 takes its values from arr0 and out2 from arr1. Swapping them would swap the
                 // two results.
                 out1.SetFromBuffer(arr0);

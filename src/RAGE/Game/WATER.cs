@@ -105,14 +105,12 @@ namespace RAGE.Game
             Invoker.PushEventFloat.Invoke((x2));
             Invoker.PushEventFloat.Invoke((y2));
             Invoker.PushEventFloat.Invoke((z2));
-            // The buffer is pinned only while its address is pushed; the native call runs after
-            // the fixed block ends.
+            // The buffer is pinned while its address is pushed and the native call runs.
             fixed (float* ptr = buffer)
             {
                 Invoker.PushEventVectorRef.Invoke(ptr);
+                Invoker.InvokeIdx.Invoke(0xFFFFFFFFFFFFEDE7UL);
             }
-
-            Invoker.InvokeIdx.Invoke(0xFFFFFFFFFFFFEDE7UL);
             result.SetFromBuffer(buffer);
             return Invoker.GetInvokeReturnBool();
         }
