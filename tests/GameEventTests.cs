@@ -1,4 +1,6 @@
+using System;
 using System.Collections.Generic;
+using System.Linq;
 using RAGE;
 using RAGE.Elements;
 using Xunit;
@@ -45,6 +47,20 @@ namespace Tests
             Assert.Equal((7, false), (ped.Id, ped.IsLocal));
             Assert.Equal(0, Entities.Peds.Count);
             Assert.Null(Entities.Peds.GetAtRemote(70));
+        }
+
+        [Fact]
+        public void AThrowingHandlerStillLetsEntitiesIntoTheSceneAndOutOfThePool()
+        {
+            Events.OnEntityCreated += entity => throw new InvalidOperationException();
+            Events.OnEntityDestroyed += entity => throw new InvalidOperationException();
+
+            var local = new Ped(9, new Vector3(0, 0, 0));
+            OnEntityCreated((byte)Type.Ped, 7, 70);
+            OnEntityDestroyed((byte)Type.Ped, 7, 70);
+
+            Assert.Equal(new object[] { (byte)Type.Ped, local.Id }, TestHost.Of("AddEntityToScene").Single());
+            Assert.Equal(new Entity[] { local }, Entities.Peds.All);
         }
     }
 }

@@ -66,6 +66,28 @@ namespace Tests
         }
 
         [Fact]
+        public unsafe void WrappersSendTheCallersHandlesArgumentsFlagsAndPosition()
+        {
+            var sent = new List<int[]>();
+            float[] vector = null;
+            TestHost.Answers["PushEventIntRef"] = a => { var p = (int*)(IntPtr)a[0]; sent.Add(new[] { p[0], p[1] }); return null; };
+            TestHost.Answers["PushEventVectorRef"] = a => { var v = (float*)(IntPtr)a[0]; vector = new[] { v[0], v[2], v[4] }; return null; };
+            var args = new[] { 7, 8 };
+            int sequence = 5, train = 9;
+
+            Ai.ClearSequenceTask(ref sequence);
+            Script.TriggerScriptEvent(true, ref args[0], 2, 1);
+            Vehicle.SetMissionTrainAsNoLongerNeeded(ref train, true);
+            Pad.EnableControlAction(0, 30, false);
+            RAGE.Game.Player.SetPlayerWantedCentrePosition(new Vector3(1, 2, 3), true, true);
+
+            Assert.Equal(new[] { 5, 7, 9 }, sent.Select(p => p[0]));
+            Assert.Equal(8, sent[1][1]); // the whole argument block, not a copy of its first int
+            Assert.Equal(new[] { true, true, false, true, true }, TestHost.Of("PushEventBoolean").Select(a => (bool)a[0]));
+            Assert.Equal(new[] { 1f, 2f, 3f }, vector);
+        }
+
+        [Fact]
         public void ScreenResolutionReadsTheHostsWidthAndHeight()
         {
             TestHost.Answers["InvokeIdx"] = a => null;
