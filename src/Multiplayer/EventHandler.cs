@@ -424,7 +424,7 @@ namespace Multiplayer
             var args = new CancelEventArgs();
 
             var player = EntityManager.Players.GetAt(playerId);
-            var killer = killerId != 65535 ? EntityManager.Players.GetAt(killerId) : null;
+            var killer = killerId != Entity.InvalidId ? EntityManager.Players.GetAt(killerId) : null;
 
             try
             {
@@ -489,7 +489,7 @@ namespace Multiplayer
             try
             {
                 RAGE.Events.OnPlayerWeaponShot?.Invoke(new Vector3(targetPosX, targetPosY, targetPosZ),
-                    target != 65535 ? EntityManager.Players.GetAt(target) : null, args);
+                    target != Entity.InvalidId ? EntityManager.Players.GetAt(target) : null, args);
                 return !args.Cancel;
             }
             catch (Exception)
@@ -735,7 +735,7 @@ namespace Multiplayer
         internal static void OnEntityControlChange(byte entityType, ushort entityId, ushort newController)
         {
             var entity = EntityManager.GetAt((Type) entityType, entityId);
-            var player = newController != 65535 ? EntityManager.Players.GetAt(newController) : null;
+            var player = newController != Entity.InvalidId ? EntityManager.Players.GetAt(newController) : null;
 
             try
             {
@@ -1086,9 +1086,9 @@ namespace Multiplayer
         {
             var args = new CancelEventArgs();
 
-            var source = sourceEntity != 65535 ? EntityManager.GetAt((Type)sourceEntityType, sourceEntity) : null;
-            var target = targetEntity != 65535 ? EntityManager.GetAt((Type)targetEntityType, targetEntity) : null;
-            var player = sourcePlayer != 65535 ? EntityManager.Players.GetAt(sourcePlayer) : null;
+            var source = sourceEntity != Entity.InvalidId ? EntityManager.GetAt((Type)sourceEntityType, sourceEntity) : null;
+            var target = targetEntity != Entity.InvalidId ? EntityManager.GetAt((Type)targetEntityType, targetEntity) : null;
+            var player = sourcePlayer != Entity.InvalidId ? EntityManager.Players.GetAt(sourcePlayer) : null;
 
             try
             {
@@ -1107,9 +1107,9 @@ namespace Multiplayer
         {
             var args = new CancelEventArgs();
 
-            var source = sourceEntity != 65535 ? EntityManager.GetAt((Type)sourceEntityType, sourceEntity) : null;
-            var target = targetEntity != 65535 ? EntityManager.GetAt((Type)targetEntityType, targetEntity) : null;
-            var player = targetPlayer != 65535 ? EntityManager.Players.GetAt(targetPlayer) : null;
+            var source = sourceEntity != Entity.InvalidId ? EntityManager.GetAt((Type)sourceEntityType, sourceEntity) : null;
+            var target = targetEntity != Entity.InvalidId ? EntityManager.GetAt((Type)targetEntityType, targetEntity) : null;
+            var player = targetPlayer != Entity.InvalidId ? EntityManager.Players.GetAt(targetPlayer) : null;
 
             try
             {
