@@ -344,7 +344,7 @@ namespace RageInternal
                             // The array is pinned only for the duration of the call, so the native
                             // side must copy the bytes before it returns.
                             fixed (byte* ptr = arr)
-                                Invoker.PushEventBinBuffer((byte*)ptr, arr.Length);
+                                Invoker.PushEventBinBuffer(ptr, arr.Length);
                         }
                         else { var json = JsonConvert.SerializeObject(obj); Invoker.PushEventObject(json); }
 						break;

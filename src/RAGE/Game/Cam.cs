@@ -55,7 +55,7 @@ namespace RAGE.Game
         {
             // The hash is pushed as unsigned, so values above int.MaxValue pass through without
             // sign change. The result is the new camera handle.
-            Invoker.PushEventUInt((uint)camHash); Invoker.PushEventBoolean(p1); Invoker.InvokeIdx(18446744073709547951ul); return Invoker.GetInvokeReturnInt();
+            Invoker.PushEventUInt(camHash); Invoker.PushEventBoolean(p1); Invoker.InvokeIdx(18446744073709547951ul); return Invoker.GetInvokeReturnInt();
         }
 
         
@@ -63,7 +63,7 @@ namespace RAGE.Game
         {
             // The hash is pushed unsigned, followed by the position, rotation, fov and the two
             // trailing flags in native order. The result is the new camera handle.
-            Invoker.PushEventUInt((uint)camHash); Invoker.PushEventFloat(posX); Invoker.PushEventFloat(posY); Invoker.PushEventFloat(posZ); Invoker.PushEventFloat(rotX); Invoker.PushEventFloat(rotY); Invoker.PushEventFloat(rotZ); Invoker.PushEventFloat(fov); Invoker.PushEventBoolean(p8); Invoker.PushEventInt(p9); Invoker.InvokeIdx(18446744073709547950ul); return Invoker.GetInvokeReturnInt();
+            Invoker.PushEventUInt(camHash); Invoker.PushEventFloat(posX); Invoker.PushEventFloat(posY); Invoker.PushEventFloat(posZ); Invoker.PushEventFloat(rotX); Invoker.PushEventFloat(rotY); Invoker.PushEventFloat(rotZ); Invoker.PushEventFloat(fov); Invoker.PushEventBoolean(p8); Invoker.PushEventInt(p9); Invoker.InvokeIdx(18446744073709547950ul); return Invoker.GetInvokeReturnInt();
         }
 
         

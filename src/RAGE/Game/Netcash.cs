@@ -205,7 +205,7 @@ namespace RAGE.Game
                 RageInternal.Invoker.PushEventString.Invoke(p1);
                 // Pushes the address rather than the value. The engine writes its result through
                 // this pointer during InvokeIdx.
-                RageInternal.Invoker.PushEventIntRef.Invoke((int*)&p2i);
+                RageInternal.Invoker.PushEventIntRef.Invoke(&p2i);
             }
             RageInternal.Invoker.InvokeIdx.Invoke(0xFFFFFFFFFFFFEDB2);
             // Copied back only after the invoke, because the engine fills the local during the
@@ -249,8 +249,8 @@ namespace RAGE.Game
                 RageInternal.Invoker.PushEventInt.Invoke(amount);
                 // The two pointer pushes sit between the plain amount and p3, matching the
                 // engine's parameter order.
-                RageInternal.Invoker.PushEventIntRef.Invoke((int*)&networkHandlei);
-                RageInternal.Invoker.PushEventIntRef.Invoke((int*)&p2i);
+                RageInternal.Invoker.PushEventIntRef.Invoke(&networkHandlei);
+                RageInternal.Invoker.PushEventIntRef.Invoke(&p2i);
                 RageInternal.Invoker.PushEventInt.Invoke(p3);
             }
             RageInternal.Invoker.InvokeIdx.Invoke(0xFFFFFFFFFFFFEDBC);
@@ -270,7 +270,7 @@ namespace RAGE.Game
             unsafe
             {
                 RageInternal.Invoker.PushEventInt.Invoke(p0);
-                RageInternal.Invoker.PushEventIntRef.Invoke((int*)&p1i);
+                RageInternal.Invoker.PushEventIntRef.Invoke(&p1i);
                 RageInternal.Invoker.PushEventBoolean.Invoke(p2);
             }
             RageInternal.Invoker.InvokeIdx.Invoke(0xFFFFFFFFFFFFEDBD);
@@ -338,8 +338,8 @@ namespace RAGE.Game
             unsafe
             {
                 RageInternal.Invoker.PushEventInt.Invoke(p0);
-                RageInternal.Invoker.PushEventIntRef.Invoke((int*)&p1i);
-                RageInternal.Invoker.PushEventIntRef.Invoke((int*)&p2i);
+                RageInternal.Invoker.PushEventIntRef.Invoke(&p1i);
+                RageInternal.Invoker.PushEventIntRef.Invoke(&p2i);
             }
             // The outputs can only be read after this call, so the copy-backs below must stay
             // after it.
@@ -464,7 +464,7 @@ namespace RAGE.Game
             unsafe
             {
                 RageInternal.Invoker.PushEventInt.Invoke(amount);
-                RageInternal.Invoker.PushEventIntRef.Invoke((int*)&networkHandlei);
+                RageInternal.Invoker.PushEventIntRef.Invoke(&networkHandlei);
             }
             RageInternal.Invoker.InvokeIdx.Invoke(0xFFFFFFFFFFFFEDD8);
             // Copied after the invoke so that the caller sees the engine's write.
@@ -513,7 +513,7 @@ namespace RAGE.Game
             unsafe
             {
                 RageInternal.Invoker.PushEventInt.Invoke(value);
-                RageInternal.Invoker.PushEventIntRef.Invoke((int*)&p1i);
+                RageInternal.Invoker.PushEventIntRef.Invoke(&p1i);
                 RageInternal.Invoker.PushEventBoolean.Invoke(p2);
                 RageInternal.Invoker.PushEventBoolean.Invoke(p3);
             }
@@ -539,7 +539,7 @@ namespace RAGE.Game
             unsafe
             {
                 RageInternal.Invoker.PushEventInt.Invoke(value);
-                RageInternal.Invoker.PushEventIntRef.Invoke((int*)&networkHandlei);
+                RageInternal.Invoker.PushEventIntRef.Invoke(&networkHandlei);
             }
             RageInternal.Invoker.InvokeIdx.Invoke(0xFFFFFFFFFFFFEDD7);
             networkHandle = networkHandlei;
@@ -593,7 +593,7 @@ namespace RAGE.Game
             {
                 RageInternal.Invoker.PushEventInt.Invoke(p0);
                 RageInternal.Invoker.PushEventInt.Invoke(p1);
-                RageInternal.Invoker.PushEventIntRef.Invoke((int*)&p2i);
+                RageInternal.Invoker.PushEventIntRef.Invoke(&p2i);
                 RageInternal.Invoker.PushEventBoolean.Invoke(p3);
                 RageInternal.Invoker.PushEventBoolean.Invoke(p4);
             }
@@ -659,7 +659,7 @@ namespace RAGE.Game
             unsafe
             {
                 RageInternal.Invoker.PushEventInt.Invoke(p0);
-                RageInternal.Invoker.PushEventIntRef.Invoke((int*)&p1i);
+                RageInternal.Invoker.PushEventIntRef.Invoke(&p1i);
                 RageInternal.Invoker.PushEventBoolean.Invoke(p2);
                 RageInternal.Invoker.PushEventBoolean.Invoke(p3);
             }
@@ -676,7 +676,7 @@ namespace RAGE.Game
             unsafe
             {
                 RageInternal.Invoker.PushEventInt.Invoke(p0);
-                RageInternal.Invoker.PushEventIntRef.Invoke((int*)&p1i);
+                RageInternal.Invoker.PushEventIntRef.Invoke(&p1i);
                 RageInternal.Invoker.PushEventBoolean.Invoke(p2);
                 RageInternal.Invoker.PushEventBoolean.Invoke(p3);
             }
@@ -793,7 +793,7 @@ namespace RAGE.Game
                 RageInternal.Invoker.PushEventInt.Invoke(amount);
                 // Unsigned push, so model values above int.MaxValue keep their bits.
                 RageInternal.Invoker.PushEventUInt(vehicleModel);
-                RageInternal.Invoker.PushEventIntRef.Invoke((int*)&networkHandlei);
+                RageInternal.Invoker.PushEventIntRef.Invoke(&networkHandlei);
                 RageInternal.Invoker.PushEventBoolean.Invoke(notBankrupt);
                 RageInternal.Invoker.PushEventBoolean.Invoke(hasTheMoney);
             }
@@ -872,8 +872,8 @@ namespace RAGE.Game
             int p1i = 0;
             unsafe
             {
-                RageInternal.Invoker.PushEventIntRef.Invoke((int*)&p0i);
-                RageInternal.Invoker.PushEventIntRef.Invoke((int*)&p1i);
+                RageInternal.Invoker.PushEventIntRef.Invoke(&p0i);
+                RageInternal.Invoker.PushEventIntRef.Invoke(&p1i);
                 RageInternal.Invoker.PushEventString.Invoke(p2);
             }
             RageInternal.Invoker.InvokeIdx.Invoke(0xFFFFFFFFFFFFED71);
@@ -972,7 +972,7 @@ namespace RAGE.Game
                     RageInternal.Invoker.PushEventBoolean.Invoke(p1);
                     RageInternal.Invoker.PushEventBoolean.Invoke(p2);
                     RageInternal.Invoker.PushEventBoolean.Invoke(p3);
-                    RageInternal.Invoker.PushEventIntRef.Invoke((int*)&p4i);
+                    RageInternal.Invoker.PushEventIntRef.Invoke(&p4i);
                     RageInternal.Invoker.PushEventInt.Invoke(p5);
                 }
                 RageInternal.Invoker.InvokeIdx.Invoke(0xFFFFFFFFFFFFED99);

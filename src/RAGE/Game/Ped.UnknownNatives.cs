@@ -20,34 +20,34 @@ namespace RAGE.Game
                 // The index is a 64-bit value written as an unsigned literal just below
                 // ulong.MaxValue. It selects the native function, so it must stay exactly as
                 // written and must match the pushed argument list.
-                RageInternal.Invoker.InvokeIdx.Invoke((ulong)18446744073709551088u);
+                RageInternal.Invoker.InvokeIdx.Invoke(18446744073709551088u);
             }
 
             public static void _0x570389D1C3DE3C6B(int p0)
             {
                 RageInternal.Invoker.PushEventInt.Invoke(p0);
-                RageInternal.Invoker.InvokeIdx.Invoke((ulong)18446744073709550710u);
+                RageInternal.Invoker.InvokeIdx.Invoke(18446744073709550710u);
             }
 
             public static void _0xEC4B4B3B9908052A(int ped, float unk)
             {
                 RageInternal.Invoker.PushEventInt.Invoke(ped);
                 RageInternal.Invoker.PushEventFloat.Invoke(unk);
-                RageInternal.Invoker.InvokeIdx.Invoke((ulong)18446744073709551086u);
+                RageInternal.Invoker.InvokeIdx.Invoke(18446744073709551086u);
             }
 
             public static void _0xA9B61A329BFDCBEA(int p0, bool p1)
             {
                 RageInternal.Invoker.PushEventInt.Invoke(p0);
                 RageInternal.Invoker.PushEventBoolean.Invoke(p1);
-                RageInternal.Invoker.InvokeIdx.Invoke((ulong)18446744073709550711u);
+                RageInternal.Invoker.InvokeIdx.Invoke(18446744073709550711u);
             }
 
             public static void _0x33A60D8BDD6E508C(int ped, bool p1)
             {
                 RageInternal.Invoker.PushEventInt.Invoke(ped);
                 RageInternal.Invoker.PushEventBoolean.Invoke(p1);
-                RageInternal.Invoker.InvokeIdx.Invoke((ulong)18446744073709550789u);
+                RageInternal.Invoker.InvokeIdx.Invoke(18446744073709550789u);
             }
 
             /// <summary>
@@ -58,20 +58,20 @@ namespace RAGE.Game
             {
                 RageInternal.Invoker.PushEventInt.Invoke(p0);
                 RageInternal.Invoker.PushEventString.Invoke(p1);
-                RageInternal.Invoker.InvokeIdx.Invoke((ulong)18446744073709550960u);
+                RageInternal.Invoker.InvokeIdx.Invoke(18446744073709550960u);
             }
 
             public static void _0x0B3E35AC043707D9(int p0, int p1)
             {
                 RageInternal.Invoker.PushEventInt.Invoke(p0);
                 RageInternal.Invoker.PushEventInt.Invoke(p1);
-                RageInternal.Invoker.InvokeIdx.Invoke((ulong)18446744073709550659u);
+                RageInternal.Invoker.InvokeIdx.Invoke(18446744073709550659u);
             }
 
             public static void _0xA52D5247A4227E14(int p0)
             {
                 RageInternal.Invoker.PushEventInt.Invoke(p0);
-                RageInternal.Invoker.InvokeIdx.Invoke((ulong)18446744073709550708u);
+                RageInternal.Invoker.InvokeIdx.Invoke(18446744073709550708u);
             }
 
             /// <summary>
@@ -84,7 +84,7 @@ namespace RAGE.Game
                 RageInternal.Invoker.PushEventInt.Invoke(p1);
                 RageInternal.Invoker.PushEventInt.Invoke(p2);
                 RageInternal.Invoker.PushEventInt.Invoke(p3);
-                RageInternal.Invoker.InvokeIdx.Invoke((ulong)18446744073709550806u);
+                RageInternal.Invoker.InvokeIdx.Invoke(18446744073709550806u);
                 // The result is read after InvokeIdx returns. It is taken as an int through
                 // GetInvokeReturnInt, so a different native return type would need a different
                 // getter.
@@ -95,7 +95,7 @@ namespace RAGE.Game
             {
                 RageInternal.Invoker.PushEventInt.Invoke(p0);
                 RageInternal.Invoker.PushEventInt.Invoke(p1);
-                RageInternal.Invoker.InvokeIdx.Invoke((ulong)18446744073709550609u);
+                RageInternal.Invoker.InvokeIdx.Invoke(18446744073709550609u);
             }
 
             /// <summary>
@@ -108,28 +108,28 @@ namespace RAGE.Game
                 RageInternal.Invoker.PushEventInt.Invoke(p1);
                 RageInternal.Invoker.PushEventInt.Invoke(drawableId);
                 RageInternal.Invoker.PushEventInt.Invoke(textureId);
-                RageInternal.Invoker.InvokeIdx.Invoke((ulong)18446744073709550900u);
+                RageInternal.Invoker.InvokeIdx.Invoke(18446744073709550900u);
                 return RageInternal.Invoker.GetInvokeReturnInt.Invoke();
             }
 
             public static void _0x36C6984C3ED0C911(int p0)
             {
                 RageInternal.Invoker.PushEventInt.Invoke(p0);
-                RageInternal.Invoker.InvokeIdx.Invoke((ulong)18446744073709550886u);
+                RageInternal.Invoker.InvokeIdx.Invoke(18446744073709550886u);
             }
 
             public static void _0x425AECF167663F48(int ped, bool p1)
             {
                 RageInternal.Invoker.PushEventInt.Invoke(ped);
                 RageInternal.Invoker.PushEventBoolean.Invoke(p1);
-                RageInternal.Invoker.InvokeIdx.Invoke((ulong)18446744073709550799u);
+                RageInternal.Invoker.InvokeIdx.Invoke(18446744073709550799u);
             }
 
             public static void _0x5B6010B3CBC29095(int p0, bool p1)
             {
                 RageInternal.Invoker.PushEventInt.Invoke(p0);
                 RageInternal.Invoker.PushEventBoolean.Invoke(p1);
-                RageInternal.Invoker.InvokeIdx.Invoke((ulong)18446744073709550798u);
+                RageInternal.Invoker.InvokeIdx.Invoke(18446744073709550798u);
             }
 
             public static int _0xEC6935EBE0847B90(int p0, int p1, int p2, int p3)
@@ -138,7 +138,7 @@ namespace RAGE.Game
                 RageInternal.Invoker.PushEventInt.Invoke(p1);
                 RageInternal.Invoker.PushEventInt.Invoke(p2);
                 RageInternal.Invoker.PushEventInt.Invoke(p3);
-                RageInternal.Invoker.InvokeIdx.Invoke((ulong)18446744073709550803u);
+                RageInternal.Invoker.InvokeIdx.Invoke(18446744073709550803u);
                 return RageInternal.Invoker.GetInvokeReturnInt.Invoke();
             }
 
@@ -148,41 +148,41 @@ namespace RAGE.Game
                 RageInternal.Invoker.PushEventInt.Invoke(p1);
                 RageInternal.Invoker.PushEventInt.Invoke(p2);
                 RageInternal.Invoker.PushEventInt.Invoke(p3);
-                RageInternal.Invoker.InvokeIdx.Invoke((ulong)18446744073709550800u);
+                RageInternal.Invoker.InvokeIdx.Invoke(18446744073709550800u);
                 return RageInternal.Invoker.GetInvokeReturnInt.Invoke();
             }
 
             public static void _0xF1C03A5352243A30(int p0)
             {
                 RageInternal.Invoker.PushEventInt.Invoke(p0);
-                RageInternal.Invoker.InvokeIdx.Invoke((ulong)18446744073709550801u);
+                RageInternal.Invoker.InvokeIdx.Invoke(18446744073709550801u);
             }
 
             public static void _0xA3A9299C4F2ADB98(int p0)
             {
                 RageInternal.Invoker.PushEventInt.Invoke(p0);
-                RageInternal.Invoker.InvokeIdx.Invoke((ulong)18446744073709550802u);
+                RageInternal.Invoker.InvokeIdx.Invoke(18446744073709550802u);
             }
 
             public static void _0xCEDA60A74219D064(int p0, bool p1)
             {
                 RageInternal.Invoker.PushEventInt.Invoke(p0);
                 RageInternal.Invoker.PushEventBoolean.Invoke(p1);
-                RageInternal.Invoker.InvokeIdx.Invoke((ulong)18446744073709550797u);
+                RageInternal.Invoker.InvokeIdx.Invoke(18446744073709550797u);
             }
 
             public static void _0x2016C603D6B8987C(int p0, bool p1)
             {
                 RageInternal.Invoker.PushEventInt.Invoke(p0);
                 RageInternal.Invoker.PushEventBoolean.Invoke(p1);
-                RageInternal.Invoker.InvokeIdx.Invoke((ulong)18446744073709550715u);
+                RageInternal.Invoker.InvokeIdx.Invoke(18446744073709550715u);
             }
 
             public static void _0x288DF530C92DAD6F(int p0, float p1)
             {
                 RageInternal.Invoker.PushEventInt.Invoke(p0);
                 RageInternal.Invoker.PushEventFloat.Invoke(p1);
-                RageInternal.Invoker.InvokeIdx.Invoke((ulong)18446744073709550608u);
+                RageInternal.Invoker.InvokeIdx.Invoke(18446744073709550608u);
             }
 
             /// <summary>
@@ -193,14 +193,14 @@ namespace RAGE.Game
                 RageInternal.Invoker.PushEventInt.Invoke(p0);
                 RageInternal.Invoker.PushEventInt.Invoke(p1);
                 RageInternal.Invoker.PushEventInt.Invoke(p2);
-                RageInternal.Invoker.InvokeIdx.Invoke((ulong)18446744073709550606u);
+                RageInternal.Invoker.InvokeIdx.Invoke(18446744073709550606u);
             }
 
             public static void _0xAFC976FD0580C7B3(int ped, bool toggle)
             {
                 RageInternal.Invoker.PushEventInt.Invoke(ped);
                 RageInternal.Invoker.PushEventBoolean.Invoke(toggle);
-                RageInternal.Invoker.InvokeIdx.Invoke((ulong)18446744073709551139u);
+                RageInternal.Invoker.InvokeIdx.Invoke(18446744073709551139u);
             }
 
             public static void _0x952F06BEECD775CC(int p0, int p1, int p2, int p3)
@@ -209,14 +209,14 @@ namespace RAGE.Game
                 RageInternal.Invoker.PushEventInt.Invoke(p1);
                 RageInternal.Invoker.PushEventInt.Invoke(p2);
                 RageInternal.Invoker.PushEventInt.Invoke(p3);
-                RageInternal.Invoker.InvokeIdx.Invoke((ulong)18446744073709550999u);
+                RageInternal.Invoker.InvokeIdx.Invoke(18446744073709550999u);
             }
 
             public static void _0x3E9679C1DFCF422C(int p0, int p1)
             {
                 RageInternal.Invoker.PushEventInt.Invoke(p0);
                 RageInternal.Invoker.PushEventInt.Invoke(p1);
-                RageInternal.Invoker.InvokeIdx.Invoke((ulong)18446744073709550759u);
+                RageInternal.Invoker.InvokeIdx.Invoke(18446744073709550759u);
             }
 
             /// <summary>
@@ -229,28 +229,28 @@ namespace RAGE.Game
                 RageInternal.Invoker.PushEventInt.Invoke(p2);
                 RageInternal.Invoker.PushEventInt.Invoke(p3);
                 RageInternal.Invoker.PushEventInt.Invoke(p4);
-                RageInternal.Invoker.InvokeIdx.Invoke((ulong)18446744073709550612u);
+                RageInternal.Invoker.InvokeIdx.Invoke(18446744073709550612u);
             }
 
             public static void _0x5615E0C5EB2BC6E2(int p0, int p1)
             {
                 RageInternal.Invoker.PushEventInt.Invoke(p0);
                 RageInternal.Invoker.PushEventInt.Invoke(p1);
-                RageInternal.Invoker.InvokeIdx.Invoke((ulong)18446744073709551030u);
+                RageInternal.Invoker.InvokeIdx.Invoke(18446744073709551030u);
             }
 
             public static void _0x2F3C3D9F50681DE4(int p0, bool p1)
             {
                 RageInternal.Invoker.PushEventInt.Invoke(p0);
                 RageInternal.Invoker.PushEventBoolean.Invoke(p1);
-                RageInternal.Invoker.InvokeIdx.Invoke((ulong)18446744073709551116u);
+                RageInternal.Invoker.InvokeIdx.Invoke(18446744073709551116u);
             }
 
             public static void _0xFD325494792302D7(int p0, bool p1)
             {
                 RageInternal.Invoker.PushEventInt.Invoke(p0);
                 RageInternal.Invoker.PushEventBoolean.Invoke(p1);
-                RageInternal.Invoker.InvokeIdx.Invoke((ulong)18446744073709551111u);
+                RageInternal.Invoker.InvokeIdx.Invoke(18446744073709551111u);
             }
 
             /// <summary>
@@ -260,7 +260,7 @@ namespace RAGE.Game
             /// </summary>
             public static void _0xFEE4A5459472A9F8()
             {
-                RageInternal.Invoker.InvokeIdx.Invoke((ulong)18446744073709550634u);
+                RageInternal.Invoker.InvokeIdx.Invoke(18446744073709550634u);
             }
 
             /// <summary>
@@ -269,7 +269,7 @@ namespace RAGE.Game
             /// </summary>
             public static int _0xA635C11B8C44AFC2()
             {
-                RageInternal.Invoker.InvokeIdx.Invoke((ulong)18446744073709550630u);
+                RageInternal.Invoker.InvokeIdx.Invoke(18446744073709550630u);
                 return RageInternal.Invoker.GetInvokeReturnInt.Invoke();
             }
 
@@ -292,7 +292,7 @@ namespace RAGE.Game
                 RageInternal.Invoker.PushEventIntRef.Invoke(&_xnative1);
                 RageInternal.Invoker.PushEventIntRef.Invoke(&_xnative2);
                 RageInternal.Invoker.PushEventIntRef.Invoke(&_xnative3);
-                RageInternal.Invoker.InvokeIdx.Invoke((ulong)18446744073709550629u);
+                RageInternal.Invoker.InvokeIdx.Invoke(18446744073709550629u);
                 // These copies must come after InvokeIdx. Before it, the locals still hold their
                 // default zero.
                 p1 = _xnative1;
@@ -309,25 +309,25 @@ namespace RAGE.Game
                 int _xnative1 = default(int);
                 RageInternal.Invoker.PushEventInt.Invoke(p0);
                 RageInternal.Invoker.PushEventIntRef.Invoke(&_xnative1);
-                RageInternal.Invoker.InvokeIdx.Invoke((ulong)18446744073709550628u);
+                RageInternal.Invoker.InvokeIdx.Invoke(18446744073709550628u);
                 p1 = _xnative1;
             }
 
             public static int _0x3C67506996001F5E()
             {
-                RageInternal.Invoker.InvokeIdx.Invoke((ulong)18446744073709550633u);
+                RageInternal.Invoker.InvokeIdx.Invoke(18446744073709550633u);
                 return RageInternal.Invoker.GetInvokeReturnInt.Invoke();
             }
 
             public static int _0xA586FBEB32A53DBB()
             {
-                RageInternal.Invoker.InvokeIdx.Invoke((ulong)18446744073709550632u);
+                RageInternal.Invoker.InvokeIdx.Invoke(18446744073709550632u);
                 return RageInternal.Invoker.GetInvokeReturnInt.Invoke();
             }
 
             public static int _0xF445DE8DA80A1792()
             {
-                RageInternal.Invoker.InvokeIdx.Invoke((ulong)18446744073709550631u);
+                RageInternal.Invoker.InvokeIdx.Invoke(18446744073709550631u);
                 return RageInternal.Invoker.GetInvokeReturnInt.Invoke();
             }
 
@@ -346,7 +346,7 @@ namespace RAGE.Game
                 RageInternal.Invoker.PushEventInt.Invoke(interiorFlags);
                 RageInternal.Invoker.PushEventFloat.Invoke(scale);
                 RageInternal.Invoker.PushEventInt.Invoke(duration);
-                RageInternal.Invoker.InvokeIdx.Invoke((ulong)18446744073709550636u);
+                RageInternal.Invoker.InvokeIdx.Invoke(18446744073709550636u);
             }
 
             /// <summary>
@@ -366,32 +366,32 @@ namespace RAGE.Game
                 RageInternal.Invoker.PushEventInt.Invoke(interiorFlags);
                 RageInternal.Invoker.PushEventFloat.Invoke(scale);
                 RageInternal.Invoker.PushEventInt.Invoke(duration);
-                RageInternal.Invoker.InvokeIdx.Invoke((ulong)18446744073709550635u);
+                RageInternal.Invoker.InvokeIdx.Invoke(18446744073709550635u);
             }
 
             public static void _0xF9ACF4A08098EA25(int ped, bool p1)
             {
                 RageInternal.Invoker.PushEventInt.Invoke(ped);
                 RageInternal.Invoker.PushEventBoolean.Invoke(p1);
-                RageInternal.Invoker.InvokeIdx.Invoke((ulong)18446744073709550841u);
+                RageInternal.Invoker.InvokeIdx.Invoke(18446744073709550841u);
             }
 
             public static void _0x5A7F62FDA59759BD()
             {
-                RageInternal.Invoker.InvokeIdx.Invoke((ulong)18446744073709551154u);
+                RageInternal.Invoker.InvokeIdx.Invoke(18446744073709551154u);
             }
 
             public static void _0x9A77DFD295E29B09(int p0, bool p1)
             {
                 RageInternal.Invoker.PushEventInt.Invoke(p0);
                 RageInternal.Invoker.PushEventBoolean.Invoke(p1);
-                RageInternal.Invoker.InvokeIdx.Invoke((ulong)18446744073709550805u);
+                RageInternal.Invoker.InvokeIdx.Invoke(18446744073709550805u);
             }
 
             public static void _0xC2EE020F5FB4DB53(int ped)
             {
                 RageInternal.Invoker.PushEventInt.Invoke(ped);
-                RageInternal.Invoker.InvokeIdx.Invoke((ulong)18446744073709550786u);
+                RageInternal.Invoker.InvokeIdx.Invoke(18446744073709550786u);
             }
 
             public static int _0x25361A96E0F7E419(int p0, int p1, int p2, int p3)
@@ -400,7 +400,7 @@ namespace RAGE.Game
                 RageInternal.Invoker.PushEventInt.Invoke(p1);
                 RageInternal.Invoker.PushEventInt.Invoke(p2);
                 RageInternal.Invoker.PushEventInt.Invoke(p3);
-                RageInternal.Invoker.InvokeIdx.Invoke((ulong)18446744073709550804u);
+                RageInternal.Invoker.InvokeIdx.Invoke(18446744073709550804u);
                 return RageInternal.Invoker.GetInvokeReturnInt.Invoke();
             }
 
@@ -411,7 +411,7 @@ namespace RAGE.Game
             public static bool _0x61767F73EACEED21(int ped)
             {
                 RageInternal.Invoker.PushEventInt.Invoke(ped);
-                RageInternal.Invoker.InvokeIdx.Invoke((ulong)18446744073709550718u);
+                RageInternal.Invoker.InvokeIdx.Invoke(18446744073709550718u);
                 return RageInternal.Invoker.GetInvokeReturnBool();
             }
 
@@ -419,14 +419,14 @@ namespace RAGE.Game
             {
                 RageInternal.Invoker.PushEventInt.Invoke(p0);
                 RageInternal.Invoker.PushEventInt.Invoke(p1);
-                RageInternal.Invoker.InvokeIdx.Invoke((ulong)18446744073709550997u);
+                RageInternal.Invoker.InvokeIdx.Invoke(18446744073709550997u);
             }
 
             public static void _0x1216E0BFA72CC703(int p0, int p1)
             {
                 RageInternal.Invoker.PushEventInt.Invoke(p0);
                 RageInternal.Invoker.PushEventInt.Invoke(p1);
-                RageInternal.Invoker.InvokeIdx.Invoke((ulong)18446744073709550682u);
+                RageInternal.Invoker.InvokeIdx.Invoke(18446744073709550682u);
             }
         }
     }

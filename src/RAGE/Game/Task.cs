@@ -15,7 +15,7 @@ namespace RAGE
 			public static void AddScriptToRandomPed(string name, uint model, float p2, float p3)
 			{
 				RageInternal.Invoker.PushEventString(name);
-				RageInternal.Invoker.PushEventUInt((uint)model);
+				RageInternal.Invoker.PushEventUInt(model);
 				RageInternal.Invoker.PushEventFloat(p2);
 				RageInternal.Invoker.PushEventFloat(p3);
 				RageInternal.Invoker.InvokeIdx(0xFFFFFFFFFFFFFEF8);
@@ -53,7 +53,7 @@ namespace RAGE
 			public static void RegisterObjectScriptBrain(string scriptName, uint objectName, int p2, float p3, int p4, int p5)
 			{
 				RageInternal.Invoker.PushEventString(scriptName);
-				RageInternal.Invoker.PushEventUInt((uint)objectName);
+				RageInternal.Invoker.PushEventUInt(objectName);
 				RageInternal.Invoker.PushEventInt(p2);
 				RageInternal.Invoker.PushEventFloat(p3);
 				RageInternal.Invoker.PushEventInt(p4);
