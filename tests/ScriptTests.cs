@@ -50,6 +50,8 @@ public class Greeter : Events.Script
         [Theory]
         [InlineData("public class Broken : RAGE.Events.Script { int x = ; }", "CS1525")]
         [InlineData("using System.IO; public class Reader : RAGE.Events.Script { }", "safety checks failed")]
+        [InlineData("public class Reader : RAGE.Events.Script { string text = System.\nIO.File.ReadAllText(\"x\"); }", "safety checks failed")]
+        [InlineData("public class Reader : RAGE.Events.Script { object reader = System.Activator.CreateInstance(System.Type.GetType(\"System.I\" + \"O.StringReader\"), \"x\"); }", "safety checks failed")]
         [InlineData("using System.Runtime.InteropServices; public class Native : RAGE.Events.Script { [DllImport(\"c\")] static extern int getpid(); }", "Found unsafe code")]
         [InlineData("public class Plain { }", "no RAGE.Events.Script classes found")]
         public void RefusedScriptGivesTwoAndIsLogged(string source, string logged)

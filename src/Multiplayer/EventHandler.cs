@@ -822,6 +822,25 @@ namespace Multiplayer
             if (assembly.Contains(".IO.")) return false;
             if (assembly.Contains(" IO;")) return false;
 
+            // The text checks miss other spellings and reflection, so the source is bound against the
+            // scripts' references and what each name stands for is refused, however it is written.
+            var tree = CSharpSyntaxTree.ParseText(assembly, new CSharpParseOptions(LanguageVersion.Latest));
+            var model = CSharpCompilation.Create(null, new[] { tree }, assembliesMetadata).GetSemanticModel(tree);
+            foreach (var node in tree.GetRoot().DescendantNodes())
+            {
+                var symbol = model.GetSymbolInfo(node).Symbol;
+                var info = model.GetTypeInfo(node);
+                foreach (var used in new[] { symbol as INamespaceOrTypeSymbol, info.Type, info.ConvertedType })
+                {
+                    var name = used?.ToDisplayString() + ".";
+                    if (name.StartsWith("System.IO.") || name.StartsWith("System.Reflection.")) return false;
+                }
+
+                // Members that reach a type by its name.
+                var member = symbol is INamespaceOrTypeSymbol ? "" : symbol?.ToDisplayString() ?? "";
+                if (member.StartsWith("System.Activator.") || member.StartsWith("System.AppDomain.") || member.StartsWith("System.Type.GetType(")) return false;
+            }
+
             return true;
         }
 
